@@ -24,7 +24,7 @@ public class GameSettings
   /// <summary>
   /// Static, so it lives for the whole app domain and is not tied to any scene.
   /// </summary>
-  private static GameSettings instance = (GameSettings) null;
+  private static GameSettings instance = null;
   public string adMobAppId = "ca-app-pub-0000000000000000~0000000000";
   public string adMobAppIdAlt = string.Empty;
   public string bannerAdId = "ca-app-pub-0000000000000000/1111111111";
